@@ -682,9 +682,9 @@ namespace DALRETIX
             }
             else if (e.KeyCode == Keys.Return)
             {
-                // Convert.ToInt32 runs first and throws FormatException for text that is not an
-                // integer, so only integer text reaches the rest of the test.
-                if ((mp.IsNumeric(Convert.ToInt32(txt_FPGAtxt.Text)) == true && txt_FPGAtxt.Text != "0") || (txt_FPGAtxt.Text.IndexOf(".") == -1))
+                // Only integer text is taken. Empty text, a letter or a decimal point goes to the
+                // else branch, which puts the stored value back and closes the editor.
+                if (mp.IsNumeric(txt_FPGAtxt.Text) == true)
                 {
                     // A value equal to the stored one means nothing to write, so the pending marks
                     // are cleared. Otherwise the value is marked cyan and flagged as changed in
