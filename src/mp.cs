@@ -87,13 +87,14 @@ namespace DALRETIX
             string[] svs = reply.Split(',');
             if (svs[0] == "DONE" && svs.Length > 1)
             {
+                int value = Convert.ToInt32(svs[1]);
                 if (Form1.pvindex == mvars.FPGA_DIP_SW)
                 {
-                    mvars.FPGAtxt[Form1.pvindex] = DecToBin(Convert.ToInt32(svs[1]), 8);
+                    mvars.FPGAtxt[Form1.pvindex] = DecToBin(value, 8);
                 }
                 else
                 {
-                    mvars.FPGAtxt[Form1.pvindex] = Convert.ToInt32(svs[1]).ToString();
+                    mvars.FPGAtxt[Form1.pvindex] = value.ToString();
                 }
                 mvars.lblFPGAtxt[Form1.pvindex].Text = mvars.FPGAtxt[Form1.pvindex];
             }

@@ -41,9 +41,10 @@ namespace BoardStandIn
                 string line;
                 while ((line = reader.ReadLine()) != null)
                 {
-                    if (line.Trim() != "")
+                    line = line.Trim();
+                    if (line != "")
                     {
-                        writer.WriteLine(Answer(line.Trim()));
+                        writer.WriteLine(Answer(line));
                     }
                 }
             }
