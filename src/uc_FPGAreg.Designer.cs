@@ -623,6 +623,7 @@ namespace DALRETIX
             this.lbl_FPGAtxt001.Text = "- -";
             this.lbl_FPGAtxt001.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lbl_FPGAtxt001.MouseDown += new System.Windows.Forms.MouseEventHandler(this.lbltxt_MouseDown);
+            this.lbl_FPGAtxt001.MouseEnter += new System.EventHandler(this.lbltxt_MouseEnter);
             // 
             // lbl_FPGAtxt000
             // 

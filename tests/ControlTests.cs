@@ -112,6 +112,16 @@ namespace FPGAreg.Tests
         }
 
         [Fact]
+        public void MouseOnDipSwAndIpNumValuesShowsTheirTooltips()
+        {
+            System.Reflection.MethodInfo onMouseEnter = typeof(Control).GetMethod("OnMouseEnter", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+            onMouseEnter.Invoke(mvars.lblFPGAtxt[mvars.FPGA_DIP_SW], new object[] { System.EventArgs.Empty });
+            onMouseEnter.Invoke(mvars.lblFPGAtxt[mvars.FPGA_IP_NUM], new object[] { System.EventArgs.Empty });
+            Assert.Equal("DIP1 ~ DIP8", mvars.toolTip1.GetToolTip(mvars.lblFPGAtxt[mvars.FPGA_DIP_SW]));
+            Assert.Equal("0:CB0，1:CB1", mvars.toolTip1.GetToolTip(mvars.lblFPGAtxt[mvars.FPGA_IP_NUM]));
+        }
+
+        [Fact]
         public void AlCtrlBoxesRecomputeAlCtrl()
         {
             Label alctrl = mvars.lblFPGAtxt[mvars.FPGA_AL_CTRL];
