@@ -355,6 +355,7 @@ namespace DALRETIX
                 {
                     txt_FPGAtxt.Focus();
                 }
+                mp.CommClose();
                 return;
             }
             DateTime t0 = DateTime.Now;
@@ -383,6 +384,7 @@ namespace DALRETIX
             if (x == 0)
             {
                 MessageBox.Show("Please select register no." , mvars.strUInameMe + "_v" + mvars.UImajor);
+                mp.CommClose();
                 return;
             }
             // "0310" is the id set for XB_ALL. It and "0300" are refused because a read addresses
@@ -390,11 +392,13 @@ namespace DALRETIX
             if (mvars.deviceID == "0310")
             {
                 MessageBox.Show("Please select single XB" , mvars.strUInameMe + "_v" + mvars.UImajor);
+                mp.CommClose();
                 return;
             }
             else if (mvars.deviceID == "0300")
             {
                 MessageBox.Show("Please select single XB" , mvars.strUInameMe + "_v" + mvars.UImajor);
+                mp.CommClose();
                 return;
             }
             Form1.tslblhUSBDevice.Text = mvars.deviceID;
@@ -521,6 +525,7 @@ namespace DALRETIX
                 {
                     txt_FPGAtxt.Focus();
                 }
+                mp.CommClose();
                 return;
             }
             DateTime t0 = DateTime.Now;
@@ -542,6 +547,7 @@ namespace DALRETIX
                 if (x == 0)
                 {
                     Form1.tslblStatus.Text = "Please select register";
+                    mp.CommClose();
                     return;
                 }
                 this.Enabled = false;
@@ -574,12 +580,13 @@ namespace DALRETIX
                                 // current deviceID.
                                 if (cmbdeviceid.Text == "")
                                 {
-                                    // Starts at 1 to pass over the leading XB_ALL or empty entry.
+                                    // Starts at 1, past the leading XB_ALL or empty entry, when the
+                                    // list holds one more entry than there are boards, else at 0.
                                     // Each board's name becomes its id, " XB03" giving "0303", and
                                     // the same value is written to each board in turn. Afterwards
                                     // mvars.deviceID and the status label hold the last board's
                                     // id.
-                                    for (int z = 1; z < cmbdeviceid.Items.Count; z++)
+                                    for (int z = (cmbdeviceid.Items.Count > mvars.verMCUS.Length) ? 1 : 0; z < cmbdeviceid.Items.Count; z++)
                                     {
                                         mvars.deviceID = cmbdeviceid.Items[z].ToString().Trim().Replace("XB", "03");
                                         Form1.tslblhUSBDevice.Text = mvars.deviceID;
@@ -688,7 +695,7 @@ namespace DALRETIX
                 {
                     // A value equal to the stored one means nothing to write, so the pending marks
                     // are cleared. Otherwise the value is marked cyan and flagged as changed in
-                    // PvFPGAkwForeCyan.
+                    // PvFPGAkwForeCyan, its name text turning cyan.
                     if (mvars.FPGAtxt[Form1.pvindex] == txt_FPGAtxt.Text)
                     {
                         mvars.lblFPGAtxt[Form1.pvindex].Text = txt_FPGAtxt.Text;
@@ -702,7 +709,7 @@ namespace DALRETIX
                         mvars.lblFPGAtxt[Form1.pvindex].Text = txt_FPGAtxt.Text;
                         mvars.lblFPGAtxt[Form1.pvindex].BackColor = Color.Cyan;
                         Form1.PvFPGAtxtBackCyan[Form1.pvindex] = true;
-                        mvars.lblFPGAkw[Form1.pvindex].ForeColor = Color.Black;
+                        mvars.lblFPGAkw[Form1.pvindex].ForeColor = Color.Cyan;
                         Form1.PvFPGAkwForeCyan[Form1.pvindex] = true;
                     }
                     txt_FPGAtxt.Visible = false;

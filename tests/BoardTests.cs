@@ -119,16 +119,17 @@ namespace FPGAreg.Tests
         }
 
         [Theory]
-        [InlineData("ACB-0016")]
-        [InlineData("ACB-0015")]
-        public void WriteToTheFirstEntryReachesEveryBoard(string version)
+        [InlineData("ACB-0016 ACB-0016 ACB-0016", 0)]
+        [InlineData("ACB-0015 ACB-0015 ACB-0015", 0)]
+        [InlineData("ACB-0016 ACB-0015 ACB-0015", -1)]
+        public void WriteToTheFirstOrNoEntryReachesEveryBoard(string versions, int entry)
         {
-            StartOn("H5512A", "ACB-0016", version, version, version);
-            Choose(0);
+            StartOn(("H5512A ACB-0016 " + versions).Split(' '));
+            Choose(entry);
             Enter(mvars.FPGA_T1, "7");
             Write();
             Assert.Equal(new[] { "FPGA_SPI_W023,DONE" }, Log());
-            for (int item = 1; item <= 3; item++)
+            for (int item = uc_FPGAreg.cmbdeviceid.Items.Count - 3; item < uc_FPGAreg.cmbdeviceid.Items.Count; item++)
             {
                 Choose(item);
                 Read(mvars.FPGA_T1);
