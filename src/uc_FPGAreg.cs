@@ -165,52 +165,50 @@ namespace DALRETIX
             }
             mvars.lblFPGAkw = new Label[213];
             mvars.lblFPGAtxt = new Label[213];
-            mvars.lblFPGAkw[0] = this.lbl_FPGAkw000;
-            mvars.lblFPGAkw[1] = this.lbl_FPGAkw001;
-            mvars.lblFPGAkw[2] = this.lbl_FPGAkw002;
-            mvars.lblFPGAkw[3] = this.lbl_FPGAkw003;
-            mvars.lblFPGAkw[4] = this.lbl_FPGAkw004;
-            mvars.lblFPGAkw[16] = this.lbl_FPGAkw016;
-            mvars.lblFPGAkw[17] = this.lbl_FPGAkw017;
-            mvars.lblFPGAkw[18] = this.lbl_FPGAkw018;
-            mvars.lblFPGAkw[19] = this.lbl_FPGAkw019;
-            mvars.lblFPGAkw[20] = this.lbl_FPGAkw020;
-            mvars.lblFPGAkw[21] = this.lbl_FPGAkw021;
-            mvars.lblFPGAkw[22] = this.lbl_FPGAkw022;
-            mvars.lblFPGAkw[23] = this.lbl_FPGAkw023;
-            mvars.lblFPGAkw[32] = this.lbl_FPGAkw032;
-            mvars.lblFPGAkw[33] = this.lbl_FPGAkw033;
-            mvars.lblFPGAkw[34] = this.lbl_FPGAkw034;
-            mvars.lblFPGAkw[35] = this.lbl_FPGAkw035;
-            mvars.lblFPGAkw[48] = this.lbl_FPGAkw048;
-            mvars.lblFPGAkw[49] = this.lbl_FPGAkw049;
-            mvars.lblFPGAkw[50] = this.lbl_FPGAkw050;
+            mvars.lblFPGAkw[mvars.FPGA_CODE_VER] = this.lbl_FPGAkw000;
+            mvars.lblFPGAkw[mvars.FPGA_DIP_SW] = this.lbl_FPGAkw001;
+            mvars.lblFPGAkw[mvars.FPGA_IP_NUM] = this.lbl_FPGAkw002;
+            mvars.lblFPGAkw[mvars.FPGA_DMR] = this.lbl_FPGAkw003;
+            mvars.lblFPGAkw[mvars.FPGA_AL_CTRL] = this.lbl_FPGAkw004;
+            mvars.lblFPGAkw[mvars.FPGA_DUTY] = this.lbl_FPGAkw016;
+            mvars.lblFPGAkw[mvars.FPGA_T2F] = this.lbl_FPGAkw017;
+            mvars.lblFPGAkw[mvars.FPGA_T2P] = this.lbl_FPGAkw018;
+            mvars.lblFPGAkw[mvars.FPGA_T2B] = this.lbl_FPGAkw019;
+            mvars.lblFPGAkw[mvars.FPGA_T3F] = this.lbl_FPGAkw020;
+            mvars.lblFPGAkw[mvars.FPGA_T3P] = this.lbl_FPGAkw021;
+            mvars.lblFPGAkw[mvars.FPGA_T3B] = this.lbl_FPGAkw022;
+            mvars.lblFPGAkw[mvars.FPGA_T1] = this.lbl_FPGAkw023;
+            mvars.lblFPGAkw[mvars.FPGA_OM_RD] = this.lbl_FPGAkw032;
+            mvars.lblFPGAkw[mvars.FPGA_OM_ADDR] = this.lbl_FPGAkw033;
+            mvars.lblFPGAkw[mvars.FPGA_OM_Wdata] = this.lbl_FPGAkw034;
+            mvars.lblFPGAkw[mvars.FPGA_OM_Rdata] = this.lbl_FPGAkw035;
+            mvars.lblFPGAkw[mvars.FPGA_GRAY_R] = this.lbl_FPGAkw048;
+            mvars.lblFPGAkw[mvars.FPGA_GRAY_G] = this.lbl_FPGAkw049;
+            mvars.lblFPGAkw[mvars.FPGA_GRAY_B] = this.lbl_FPGAkw050;
 
-            mvars.lblFPGAtxt[0] = this.lbl_FPGAtxt000;
-            mvars.lblFPGAtxt[1] = this.lbl_FPGAtxt001;
-            mvars.lblFPGAtxt[2] = this.lbl_FPGAtxt002;
-            mvars.lblFPGAtxt[3] = this.lbl_FPGAtxt003;
-            mvars.lblFPGAtxt[4] = this.lbl_FPGAtxt004;
-            mvars.lblFPGAtxt[16] = this.lbl_FPGAtxt016;
-            mvars.lblFPGAtxt[17] = this.lbl_FPGAtxt017;
-            mvars.lblFPGAtxt[18] = this.lbl_FPGAtxt018;
-            mvars.lblFPGAtxt[19] = this.lbl_FPGAtxt019;
-            mvars.lblFPGAtxt[20] = this.lbl_FPGAtxt020;
-            mvars.lblFPGAtxt[21] = this.lbl_FPGAtxt021;
-            mvars.lblFPGAtxt[22] = this.lbl_FPGAtxt022;
-            mvars.lblFPGAtxt[23] = this.lbl_FPGAtxt023;
-            mvars.lblFPGAtxt[32] = this.lbl_FPGAtxt032;
-            mvars.lblFPGAtxt[33] = this.lbl_FPGAtxt033;
-            mvars.lblFPGAtxt[34] = this.lbl_FPGAtxt034;
-            mvars.lblFPGAtxt[35] = this.lbl_FPGAtxt035;
-            mvars.lblFPGAtxt[48] = this.lbl_FPGAtxt048;
-            mvars.lblFPGAtxt[49] = this.lbl_FPGAtxt049;
-            mvars.lblFPGAtxt[50] = this.lbl_FPGAtxt050;
+            mvars.lblFPGAtxt[mvars.FPGA_CODE_VER] = this.lbl_FPGAtxt000;
+            mvars.lblFPGAtxt[mvars.FPGA_DIP_SW] = this.lbl_FPGAtxt001;
+            mvars.lblFPGAtxt[mvars.FPGA_IP_NUM] = this.lbl_FPGAtxt002;
+            mvars.lblFPGAtxt[mvars.FPGA_DMR] = this.lbl_FPGAtxt003;
+            mvars.lblFPGAtxt[mvars.FPGA_AL_CTRL] = this.lbl_FPGAtxt004;
+            mvars.lblFPGAtxt[mvars.FPGA_DUTY] = this.lbl_FPGAtxt016;
+            mvars.lblFPGAtxt[mvars.FPGA_T2F] = this.lbl_FPGAtxt017;
+            mvars.lblFPGAtxt[mvars.FPGA_T2P] = this.lbl_FPGAtxt018;
+            mvars.lblFPGAtxt[mvars.FPGA_T2B] = this.lbl_FPGAtxt019;
+            mvars.lblFPGAtxt[mvars.FPGA_T3F] = this.lbl_FPGAtxt020;
+            mvars.lblFPGAtxt[mvars.FPGA_T3P] = this.lbl_FPGAtxt021;
+            mvars.lblFPGAtxt[mvars.FPGA_T3B] = this.lbl_FPGAtxt022;
+            mvars.lblFPGAtxt[mvars.FPGA_T1] = this.lbl_FPGAtxt023;
+            mvars.lblFPGAtxt[mvars.FPGA_OM_RD] = this.lbl_FPGAtxt032;
+            mvars.lblFPGAtxt[mvars.FPGA_OM_ADDR] = this.lbl_FPGAtxt033;
+            mvars.lblFPGAtxt[mvars.FPGA_OM_Wdata] = this.lbl_FPGAtxt034;
+            mvars.lblFPGAtxt[mvars.FPGA_OM_Rdata] = this.lbl_FPGAtxt035;
+            mvars.lblFPGAtxt[mvars.FPGA_GRAY_R] = this.lbl_FPGAtxt048;
+            mvars.lblFPGAtxt[mvars.FPGA_GRAY_G] = this.lbl_FPGAtxt049;
+            mvars.lblFPGAtxt[mvars.FPGA_GRAY_B] = this.lbl_FPGAtxt050;
             // Every register named above must also have both labels assigned at the same index.
             // This loop dereferences lblFPGAkw[x] and lblFPGAtxt[x] whenever FPGAkw[x] is set. The
-            // FPGA_* constants therefore have to equal the literal indexes 0–4, 16–23, 32–35 and
-            // 48–50 used here. The Tag written here is what every mouse handler parses back into
-            // Form1.pvindex.
+            // Tag written here is what every mouse handler parses back into Form1.pvindex.
             for (int x = 0; x < mvars.FPGAkw.Length; x++)
             {
                 if (mvars.FPGAkw[x] != null)
@@ -783,9 +781,9 @@ namespace DALRETIX
             Form1.pvindex = Convert.ToInt32(lblsender.Tag);
             int i = 0;
             bool flgcol = false;
-            if (e.Button == MouseButtons.Left && Form1.pvindex == 0)
+            if (e.Button == MouseButtons.Left && Form1.pvindex == mvars.FPGA_CODE_VER)
             {
-                if (mvars.lblFPGAkw[0].BackColor == Color.Cyan)
+                if (mvars.lblFPGAkw[mvars.FPGA_CODE_VER].BackColor == Color.Cyan)
                 {
                     for (i = 0; i < mvars.FPGAkw.Length; i++)
                     {
@@ -1069,18 +1067,18 @@ namespace DALRETIX
             }
         }
         /// <summary>
-        /// Tooltips for registers 1 and 2.
+        /// Tooltips for DIP_SW and IP_NUM.
         /// </summary>
         private void lbltxt_MouseEnter(object sender, EventArgs e)
         {
             Label lblsender;
             lblsender = (System.Windows.Forms.Label)sender;
             int i = Convert.ToInt32(lblsender.Tag);
-            if (i == 1)
+            if (i == mvars.FPGA_DIP_SW)
             {
                 mvars.toolTip1.SetToolTip(mvars.lblFPGAtxt[i], "DIP1 ~ DIP8");
             }
-            else if (i == 2)
+            else if (i == mvars.FPGA_IP_NUM)
             {
                 mvars.toolTip1.SetToolTip(mvars.lblFPGAtxt[i], "0:CB0，1:CB1");
             }

@@ -23,7 +23,7 @@ namespace FPGAreg.Tests
             Assert.Equal("36", mvars.lblFPGAtxt[mvars.FPGA_DUTY].Text);
             Assert.Equal("228", mvars.lblFPGAtxt[mvars.FPGA_T2P].Text);
             Assert.Equal("512", mvars.lblFPGAtxt[mvars.FPGA_GRAY_G].Text);
-            Assert.Equal(" 50 GRAY_B", mvars.lblFPGAkw[50].Text);
+            Assert.Equal(" 50 GRAY_B", mvars.lblFPGAkw[mvars.FPGA_GRAY_B].Text);
             Assert.Equal("demo", Form1.tslblCOM.Text);
             Assert.True(mvars.demoMode);
             Assert.Same(mvars.lstget, form.Controls["lst_get"]);
@@ -38,12 +38,12 @@ namespace FPGAreg.Tests
             Mouse("lblkw_MouseDown", duty, MouseButtons.Right);
             Assert.Equal(Control.DefaultBackColor, duty.BackColor);
 
-            Mouse("lblkw_MouseDoubleClick", mvars.lblFPGAkw[0], MouseButtons.Left);
+            Mouse("lblkw_MouseDoubleClick", mvars.lblFPGAkw[mvars.FPGA_CODE_VER], MouseButtons.Left);
             Assert.Equal(Color.Cyan, duty.BackColor);
             Assert.Equal(Color.Cyan, mvars.lblFPGAkw[mvars.FPGA_GRAY_B].BackColor);
-            Mouse("lblkw_MouseDoubleClick", mvars.lblFPGAkw[0], MouseButtons.Left);
+            Mouse("lblkw_MouseDoubleClick", mvars.lblFPGAkw[mvars.FPGA_CODE_VER], MouseButtons.Left);
             Assert.Equal(Control.DefaultBackColor, duty.BackColor);
-            Assert.Equal(Control.DefaultBackColor, mvars.lblFPGAkw[0].BackColor);
+            Assert.Equal(Control.DefaultBackColor, mvars.lblFPGAkw[mvars.FPGA_CODE_VER].BackColor);
         }
 
         [Fact]
@@ -169,10 +169,10 @@ namespace FPGAreg.Tests
             Assert.Equal(Color.White, duty.BackColor);
 
             Mouse("lbltxt_MouseDown", duty, MouseButtons.Right);
-            Call("lbl_FPGAtxt000_DoubleClick", mvars.lblFPGAtxt[0], System.EventArgs.Empty);
+            Call("lbl_FPGAtxt000_DoubleClick", mvars.lblFPGAtxt[mvars.FPGA_CODE_VER], System.EventArgs.Empty);
             Assert.Equal(Color.Cyan, t2p.BackColor);
             Assert.Equal(Control.DefaultBackColor, mvars.lblFPGAtxt[mvars.FPGA_IP_NUM].BackColor);
-            Call("lbl_FPGAtxt000_DoubleClick", mvars.lblFPGAtxt[0], System.EventArgs.Empty);
+            Call("lbl_FPGAtxt000_DoubleClick", mvars.lblFPGAtxt[mvars.FPGA_CODE_VER], System.EventArgs.Empty);
             Assert.Equal(Color.White, t2p.BackColor);
             Assert.Equal(Color.Cyan, duty.BackColor);
         }
