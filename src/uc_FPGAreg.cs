@@ -356,7 +356,6 @@ namespace DALRETIX
                 mp.CommClose();
                 return;
             }
-            DateTime t0 = DateTime.Now;
             // Sized for 41 entries for the checks below; resized to the exact count of selected
             // registers before the reads start.
             markreset(41, true, false);
@@ -365,7 +364,6 @@ namespace DALRETIX
             #region Doing
             int txtVal = 0;
             int x = 0;
-            x = 0;
             // A register counts as selected for reading when its name label has a non-default
             // background. Length > 5 is the test used throughout for a real register label; the
             // shortest, " 23 T1", has six characters.
@@ -526,14 +524,12 @@ namespace DALRETIX
                 mp.CommClose();
                 return;
             }
-            DateTime t0 = DateTime.Now;
             // A fixed 41 slots; in demo mode each written register takes one.
             markreset(41, true, false);
             #region Doing
             int x = 0;
             {
                 int txtVal = 0;
-                x = 0;
                 for (int i = 0; i < mvars.lblFPGAkw.Length; i++)
                 {
                     if (mvars.FPGAkw[i] != null)
