@@ -77,7 +77,7 @@ namespace DALRETIX
             this.lbl_alctrl3 = new System.Windows.Forms.Label();
             this.lbl_alctrl4 = new System.Windows.Forms.Label();
             this.lbl_alctrl5 = new System.Windows.Forms.Label();
-            this.label17 = new System.Windows.Forms.Label();
+            this.lbl_alctrlh = new System.Windows.Forms.Label();
             this.cmb_deviceID = new System.Windows.Forms.ComboBox();
             this.gbox_dip = new System.Windows.Forms.GroupBox();
             this.lbl_dip8off = new System.Windows.Forms.Label();
@@ -98,7 +98,7 @@ namespace DALRETIX
             this.lbl_dip6on = new System.Windows.Forms.Label();
             this.lbl_diph = new System.Windows.Forms.Label();
             this.gbox_alctrl = new System.Windows.Forms.GroupBox();
-            this.button1 = new System.Windows.Forms.Button();
+            this.btn_brigwoDMR = new System.Windows.Forms.Button();
             this.chk_panel = new System.Windows.Forms.CheckBox();
             this.chk_demura = new System.Windows.Forms.CheckBox();
             this.chk_correct = new System.Windows.Forms.CheckBox();
@@ -134,7 +134,7 @@ namespace DALRETIX
             this.btn_FPGAWn.TabIndex = 295;
             this.btn_FPGAWn.Text = "Write";
             this.btn_FPGAWn.UseVisualStyleBackColor = false;
-            this.btn_FPGAWn.Click += new System.EventHandler(this.btn_FPGAWn_Click_1);
+            this.btn_FPGAWn.Click += new System.EventHandler(this.btn_FPGAWn_Click);
             // 
             // txt_FPGAtxt
             // 
@@ -731,17 +731,17 @@ namespace DALRETIX
             this.lbl_alctrl5.Text = "  ";
             this.lbl_alctrl5.Click += new System.EventHandler(this.lbl_alctrl5_Click);
             // 
-            // label17
+            // lbl_alctrlh
             // 
-            this.label17.AutoSize = true;
-            this.label17.BackColor = System.Drawing.Color.Transparent;
-            this.label17.Font = new System.Drawing.Font("Arial", 6.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.label17.Location = new System.Drawing.Point(12, 170);
-            this.label17.Name = "label17";
-            this.label17.Size = new System.Drawing.Size(119, 12);
-            this.label17.TabIndex = 878;
-            this.label17.Text = " 5     4      3     2      1     0";
-            this.label17.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.lbl_alctrlh.AutoSize = true;
+            this.lbl_alctrlh.BackColor = System.Drawing.Color.Transparent;
+            this.lbl_alctrlh.Font = new System.Drawing.Font("Arial", 6.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lbl_alctrlh.Location = new System.Drawing.Point(12, 170);
+            this.lbl_alctrlh.Name = "lbl_alctrlh";
+            this.lbl_alctrlh.Size = new System.Drawing.Size(119, 12);
+            this.lbl_alctrlh.TabIndex = 878;
+            this.lbl_alctrlh.Text = " 5     4      3     2      1     0";
+            this.lbl_alctrlh.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
             // cmb_deviceID
             // 
@@ -1006,7 +1006,7 @@ namespace DALRETIX
             // 
             // gbox_alctrl
             // 
-            this.gbox_alctrl.Controls.Add(this.button1);
+            this.gbox_alctrl.Controls.Add(this.btn_brigwoDMR);
             this.gbox_alctrl.Controls.Add(this.chk_panel);
             this.gbox_alctrl.Controls.Add(this.chk_demura);
             this.gbox_alctrl.Controls.Add(this.chk_correct);
@@ -1017,7 +1017,7 @@ namespace DALRETIX
             this.gbox_alctrl.Controls.Add(this.lbl_alctrl3);
             this.gbox_alctrl.Controls.Add(this.lbl_alctrl1);
             this.gbox_alctrl.Controls.Add(this.lbl_alctrl4);
-            this.gbox_alctrl.Controls.Add(this.label17);
+            this.gbox_alctrl.Controls.Add(this.lbl_alctrlh);
             this.gbox_alctrl.Location = new System.Drawing.Point(761, 297);
             this.gbox_alctrl.Name = "gbox_alctrl";
             this.gbox_alctrl.Size = new System.Drawing.Size(145, 195);
@@ -1025,18 +1025,18 @@ namespace DALRETIX
             this.gbox_alctrl.TabStop = false;
             this.gbox_alctrl.Visible = false;
             // 
-            // button1
+            // btn_brigwoDMR
             // 
-            this.button1.BackColor = System.Drawing.SystemColors.Control;
-            this.button1.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.button1.Location = new System.Drawing.Point(13, 117);
-            this.button1.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
-            this.button1.Name = "button1";
-            this.button1.Size = new System.Drawing.Size(99, 23);
-            this.button1.TabIndex = 882;
-            this.button1.Text = "Brig. w/o DMR";
-            this.button1.UseVisualStyleBackColor = false;
-            this.button1.Click += new System.EventHandler(this.button1_Click);
+            this.btn_brigwoDMR.BackColor = System.Drawing.SystemColors.Control;
+            this.btn_brigwoDMR.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.btn_brigwoDMR.Location = new System.Drawing.Point(13, 117);
+            this.btn_brigwoDMR.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.btn_brigwoDMR.Name = "btn_brigwoDMR";
+            this.btn_brigwoDMR.Size = new System.Drawing.Size(99, 23);
+            this.btn_brigwoDMR.TabIndex = 882;
+            this.btn_brigwoDMR.Text = "Brig. w/o DMR";
+            this.btn_brigwoDMR.UseVisualStyleBackColor = false;
+            this.btn_brigwoDMR.Click += new System.EventHandler(this.btn_brigwoDMR_Click);
             // 
             // chk_panel
             // 
@@ -1239,7 +1239,7 @@ namespace DALRETIX
         private System.Windows.Forms.Label lbl_alctrl3;
         private System.Windows.Forms.Label lbl_alctrl4;
         private System.Windows.Forms.Label lbl_alctrl5;
-        private System.Windows.Forms.Label label17;
+        private System.Windows.Forms.Label lbl_alctrlh;
         internal System.Windows.Forms.ComboBox cmb_deviceID;
         private System.Windows.Forms.GroupBox gbox_dip;
         private System.Windows.Forms.Label lbl_dip8off;
@@ -1264,7 +1264,7 @@ namespace DALRETIX
         private System.Windows.Forms.CheckBox chk_demura;
         private System.Windows.Forms.CheckBox chk_correct;
         private System.Windows.Forms.CheckBox chk_atg;
-        internal System.Windows.Forms.Button button1;
+        internal System.Windows.Forms.Button btn_brigwoDMR;
         private System.Windows.Forms.GroupBox gbox_om;
         private System.Windows.Forms.Label lbl_FPGAtxt023;
         private System.Windows.Forms.Label lbl_FPGAkw023;

@@ -226,20 +226,20 @@ namespace DALRETIX
                 mvars.deviceID = "0301";
                 Form1.tslblhUSBDevice.Text = mvars.deviceID;
                 cmbdeviceid.Items.Clear();
-                bool flgcmbdeviceidisall = false;
+                bool flgverMCUSdiffer = false;
                 // verMCUS needs at least one entry.
                 string strmvarsverMCUS = mvars.verMCUS[0];
                 for (int x = 0; x < mvars.verMCUS.Length; x++)
                 {
                     if (mvars.verMCUS[x] != strmvarsverMCUS)
                     {
-                        flgcmbdeviceidisall = true;
+                        flgverMCUSdiffer = true;
                     }
                 }
                 // When versions agree, a leading non-board entry (XB_ALL or empty) is inserted, so
                 // boards start at index 1. When they differ there is no leading entry and XB01
                 // sits at index 0.
-                if (flgcmbdeviceidisall == false)
+                if (flgverMCUSdiffer == false)
                 {
                     // XB_ALL is offered only when every board reports the same MCU version, that
                     // version contains "ACB", and its last four characters read as 16 or more.
@@ -491,7 +491,7 @@ namespace DALRETIX
         /// <summary>
         /// Writes every register whose value label is cyan, that is, has a pending change.
         /// </summary>
-        private void btn_FPGAWn_Click_1(object sender, EventArgs e)
+        private void btn_FPGAWn_Click(object sender, EventArgs e)
         {
             #region For Test       
             if (mvars.demoMode == false)
@@ -1365,7 +1365,7 @@ namespace DALRETIX
         /// and nothing is sent until Write. DIP_SW "00000001" sets only bit 0 (DIP8), and AL_CTRL 4
         /// sets only bit 2, the AutoGamma bit.
         /// </summary>
-        private void button1_Click(object sender, EventArgs e)
+        private void btn_brigwoDMR_Click(object sender, EventArgs e)
         {
             mvars.lblFPGAtxt[mvars.FPGA_DIP_SW].Text = "00000001";
             mvars.lblFPGAtxt[mvars.FPGA_DIP_SW].BackColor = Color.Cyan;

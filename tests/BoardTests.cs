@@ -39,7 +39,7 @@ namespace FPGAreg.Tests
 
         void Write()
         {
-            Call("btn_FPGAWn_Click_1", Field<Button>("btn_FPGAWn"), System.EventArgs.Empty);
+            Call("btn_FPGAWn_Click", Field<Button>("btn_FPGAWn"), System.EventArgs.Empty);
         }
 
         string[] Log()

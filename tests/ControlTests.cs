@@ -147,7 +147,7 @@ namespace FPGAreg.Tests
         [Fact]
         public void BrightnessPresetStagesFiveValues()
         {
-            Call("button1_Click", Field<Button>("button1"), System.EventArgs.Empty);
+            Call("btn_brigwoDMR_Click", Field<Button>("btn_brigwoDMR"), System.EventArgs.Empty);
             Assert.Equal("00000001", mvars.lblFPGAtxt[mvars.FPGA_DIP_SW].Text);
             Assert.Equal("4", mvars.lblFPGAtxt[mvars.FPGA_AL_CTRL].Text);
             Assert.Equal("19", mvars.lblFPGAtxt[mvars.FPGA_OM_Wdata].Text);
